@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class GameControllerScript : MonoBehaviour {
+
+	public static int _currentLang = 0;
+}
