@@ -6,7 +6,7 @@ using Xunit;
 public class ScriptTests {
 
 	[Fact]
-	public void ExampleDoesEachJob(){
+	public void ExampleRunsEachScript(){
 		var output = new StringWriter();
 		Console.SetOut(output);
 		Program.Main(new[]{"1"});
